@@ -1,0 +1,70 @@
+using System;
+using System.Diagnostics;
+using System.Drawing;
+using System.Windows.Forms;
+using System.IO;
+
+namespace MT_Tools_DeskUI
+{
+    public partial class uiFile : Form
+    {
+        string desktopPath = "deskui-desktop.ini";
+        startmenu menu;
+        public static class Global
+        {
+            public static bool isstartrunik;
+        }
+        public uiFile()
+        {
+            InitializeComponent();
+            Bounds = Screen.PrimaryScreen.Bounds;
+            LoadDesktop();
+        }
+        public void LoadDesktop()
+        {
+            // Same format and rules as the start menu: Name@Path or Name@Path&Image, lines
+            // without an '@' are skipped, and a missing file leaves the desktop empty.
+            if (!File.Exists(@desktopPath)) { return; }
+
+            foreach (string line in File.ReadAllLines(@desktopPath))
+            {
+                string[] pair = line.Split('@');
+                if (pair.Length < 2) { continue; }
+
+                string[] patah = pair[1].Split('&');
+                string path = patah[0];
+                var button = new Button
+                {
+                    Text = pair[0],
+                    Dock = DockStyle.Fill,
+                    Tag = path,
+                    ForeColor = Color.White
+                };
+                if (patah.Length > 1)
+                {
+                    button.BackgroundImage = Image.FromFile(patah[1]);
+                    button.BackgroundImageLayout = ImageLayout.Stretch;
+                }
+                button.Click += (s, e) => Process.Start(path);
+
+                DesktopIcons.Controls.Add(button);
+            }
+        }
+
+        private void StartDesktopBtn_Click(object sender, EventArgs e)
+        {
+            // The one start menu is made on the first click and only shown or hidden after that.
+            if (menu == null) { menu = new startmenu(); }
+            if (Global.isstartrunik)
+            {
+                menu.Hide();
+                Global.isstartrunik = false;
+            }
+            else
+            {
+                menu.Show();
+                Global.isstartrunik = true;
+            }
+        }
+    }
+}
