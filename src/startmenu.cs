@@ -115,9 +115,10 @@ namespace MT_Tools_DeskUI
                         Dock = DockStyle.Fill,
                         Tag = info.Path,
                         ForeColor = Color.White,
-                        BackgroundImage = Image.FromFile(info.Image),
                         BackgroundImageLayout = ImageLayout.Stretch
                     };
+                    // An image file that is missing or unreadable leaves the button without a picture.
+                    try { button.BackgroundImage = Image.FromFile(info.Image); } catch { }
                     button.Click += (s, e) => Process.Start(info.Path);
 
                     StartIcons.Controls.Add(button);
@@ -191,7 +192,9 @@ namespace MT_Tools_DeskUI
         private void RefreshStartBtn_Click(object sender, EventArgs e)
         {
             startmenu st = Application.OpenForms.OfType<startmenu>().FirstOrDefault();
-            // The old buttons are cleared before reloading so the entries are not added twice.
+            // The old buttons are disposed with their images and cleared before reloading, so the
+            // entries are not added twice and no handles or image files stay held.
+            foreach (Control old in st.StartIcons.Controls.Cast<Control>().ToList()) { old.Dispose(); old.BackgroundImage?.Dispose(); }
             st.StartIcons.Controls.Clear();
             st.LoadStart();
         }
@@ -199,6 +202,7 @@ namespace MT_Tools_DeskUI
         private void RefreshDesktopStartBtn_Click(object sender, EventArgs e)
         {
             uiFile st = Application.OpenForms.OfType<uiFile>().FirstOrDefault();
+            foreach (Control old in st.DesktopIcons.Controls.Cast<Control>().ToList()) { old.Dispose(); old.BackgroundImage?.Dispose(); }
             st.DesktopIcons.Controls.Clear();
             st.LoadDesktop();
         }

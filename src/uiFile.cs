@@ -42,7 +42,8 @@ namespace MT_Tools_DeskUI
                 };
                 if (patah.Length > 1)
                 {
-                    button.BackgroundImage = Image.FromFile(patah[1]);
+                    // An image file that is missing or unreadable leaves the button without a picture.
+                    try { button.BackgroundImage = Image.FromFile(patah[1]); } catch { }
                     button.BackgroundImageLayout = ImageLayout.Stretch;
                 }
                 button.Click += (s, e) => Process.Start(path);

@@ -66,13 +66,14 @@ namespace MT_Tools_DeskUI.Tests
         public void EntriesComeFromTheFileInOrder()
         {
             new Bitmap(4, 4).Save("icon.png");
-            Write("deskui-startmenu.ini", "One@/bin/one@ignored", "no at sign", "Two@/bin/two&icon.png");
+            Write("deskui-startmenu.ini", "One@/bin/one@ignored", "no at sign", "Two@/bin/two&icon.png", "Three@/bin/three&missing.png");
             var icons = Find<TableLayoutPanel>(new startmenu(), "StartIcons");
 
-            Assert.Equal(new[] { "One", "Two" }, Names(icons));
-            Assert.Equal(new object[] { "/bin/one", "/bin/two" }, icons.Controls.Cast<Control>().Select(c => c.Tag));
+            Assert.Equal(new[] { "One", "Two", "Three" }, Names(icons));
+            Assert.Equal(new object[] { "/bin/one", "/bin/two", "/bin/three" }, icons.Controls.Cast<Control>().Select(c => c.Tag));
             Assert.Null(icons.Controls[0].BackgroundImage);
             Assert.NotNull(icons.Controls[1].BackgroundImage);
+            Assert.Null(icons.Controls[2].BackgroundImage);
 
             File.Delete("deskui-startmenu.ini");
             Assert.Empty(Find<TableLayoutPanel>(new startmenu(), "StartIcons").Controls);
@@ -107,11 +108,12 @@ namespace MT_Tools_DeskUI.Tests
         [Fact]
         public void DesktopEntriesComeFromTheFileAndRefreshDesktopReloadsThemOnce()
         {
-            Write("deskui-desktop.ini", "Files@/bin/files", "no at sign");
+            Write("deskui-desktop.ini", "Files@/bin/files&missing.png", "no at sign");
             var desk = new uiFile();
             desk.Show();
             Assert.Equal(new[] { "Files" }, Names(desk.DesktopIcons));
             Assert.Equal("/bin/files", desk.DesktopIcons.Controls[0].Tag);
+            Assert.Null(desk.DesktopIcons.Controls[0].BackgroundImage);
 
             Write("deskui-desktop.ini", "Files@/bin/files", "Mail@/bin/mail");
             ClickItem(OpenMenu(desk), "RefreshDesktopStartBtn");
