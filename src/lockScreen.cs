@@ -6,12 +6,12 @@ namespace MT_Tools_DeskUI
     public partial class lockScreen : Form
     {
         string password;
-        public lockScreen(string passwad)
+        public lockScreen(string password)
         {
             InitializeComponent();
             Bounds = Screen.PrimaryScreen.Bounds;
             // Null means the settings file holds no "passw" line, so unlocking asks for nothing.
-            password = passwad;
+            this.password = password;
         }
 
         private void UnlockLockBtn_Click(object sender, EventArgs e)

@@ -14,10 +14,10 @@ namespace MT_Tools_DeskUI
         string settingsPath = "deskui-settings.ini";
         public static class Global
         {
-            public static string[] patah;
-            public static string patah2;
-            public static string imagag;
-            public static string passwad;
+            public static string[] pathAndImage;
+            public static string path;
+            public static string image;
+            public static string password;
         }
         public startmenu()
         {
@@ -74,14 +74,14 @@ namespace MT_Tools_DeskUI
 
                 try
                 {
-                    Global.patah = pair[1].Split('&');
-                    Global.patah2 = Global.patah[0];
-                    Global.imagag = Global.patah[1];
+                    Global.pathAndImage = pair[1].Split('&');
+                    Global.path = Global.pathAndImage[0];
+                    Global.image = Global.pathAndImage[1];
                 }
                 catch
                 {
-                    Global.patah2 = pair[1];
-                    Global.imagag = null;
+                    Global.path = pair[1];
+                    Global.image = null;
                 }
 
                 // The static fields are overwritten on every line, so the values are copied here.
@@ -90,8 +90,8 @@ namespace MT_Tools_DeskUI
                 var info = new
                 {
                     Name = pair[0],
-                    Path = Global.patah2,
-                    Image = Global.imagag
+                    Path = Global.path,
+                    Image = Global.image
                 };
 
                 if (info.Image == null)
@@ -150,9 +150,9 @@ namespace MT_Tools_DeskUI
         {
             // The password read by LoadPassword is passed in. It is null when the settings file or
             // the "passw" line is absent.
-            lockScreen st = new lockScreen(Global.passwad);
+            lockScreen st = new lockScreen(Global.password);
             st.Show();
-            uiFile.Global.isstartrunik = false;
+            uiFile.Global.isStartRunning = false;
             Hide();
         }
 
@@ -174,7 +174,7 @@ namespace MT_Tools_DeskUI
 
                 if (info.Name == "passw")
                 {
-                    Global.passwad = info.Path;
+                    Global.password = info.Path;
                 }
             }
         }
@@ -214,7 +214,7 @@ namespace MT_Tools_DeskUI
 
         private void LogoImg_Click(object sender, EventArgs e)
         {
-            uiFile.Global.isstartrunik = false;
+            uiFile.Global.isStartRunning = false;
             Hide();
         }
 
@@ -231,9 +231,9 @@ namespace MT_Tools_DeskUI
 
         private void SleepStartBtn_Click(object sender, EventArgs e)
         {
-            lockScreen st = new lockScreen(Global.passwad);
+            lockScreen st = new lockScreen(Global.password);
             st.Show();
-            uiFile.Global.isstartrunik = false;
+            uiFile.Global.isStartRunning = false;
             Hide();
 
             // The lock screen is shown before suspending, so the session is already locked on

@@ -12,7 +12,7 @@ namespace MT_Tools_DeskUI
         startmenu menu;
         public static class Global
         {
-            public static bool isstartrunik;
+            public static bool isStartRunning;
         }
         public uiFile()
         {
@@ -31,8 +31,8 @@ namespace MT_Tools_DeskUI
                 string[] pair = line.Split('@');
                 if (pair.Length < 2) { continue; }
 
-                string[] patah = pair[1].Split('&');
-                string path = patah[0];
+                string[] pathAndImage = pair[1].Split('&');
+                string path = pathAndImage[0];
                 var button = new Button
                 {
                     Text = pair[0],
@@ -40,10 +40,10 @@ namespace MT_Tools_DeskUI
                     Tag = path,
                     ForeColor = Color.White
                 };
-                if (patah.Length > 1)
+                if (pathAndImage.Length > 1)
                 {
                     // An image file that is missing or unreadable leaves the button without a picture.
-                    try { button.BackgroundImage = Image.FromFile(patah[1]); } catch { }
+                    try { button.BackgroundImage = Image.FromFile(pathAndImage[1]); } catch { }
                     button.BackgroundImageLayout = ImageLayout.Stretch;
                 }
                 button.Click += (s, e) => Process.Start(path);
@@ -56,15 +56,15 @@ namespace MT_Tools_DeskUI
         {
             // The one start menu is made on the first click and only shown or hidden after that.
             if (menu == null) { menu = new startmenu(); }
-            if (Global.isstartrunik)
+            if (Global.isStartRunning)
             {
                 menu.Hide();
-                Global.isstartrunik = false;
+                Global.isStartRunning = false;
             }
             else
             {
                 menu.Show();
-                Global.isstartrunik = true;
+                Global.isStartRunning = true;
             }
         }
     }

@@ -19,8 +19,8 @@ namespace MT_Tools_DeskUI.Tests
         protected FormTest()
         {
             Environment.CurrentDirectory = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString())).FullName;
-            uiFile.Global.isstartrunik = false;
-            startmenu.Global.passwad = null;
+            uiFile.Global.isStartRunning = false;
+            startmenu.Global.password = null;
         }
 
         public void Dispose()
@@ -127,16 +127,16 @@ namespace MT_Tools_DeskUI.Tests
             var desk = new uiFile();
             desk.Show();
             var menu = OpenMenu(desk);
-            Assert.True(menu.Visible && uiFile.Global.isstartrunik);
+            Assert.True(menu.Visible && uiFile.Global.isStartRunning);
 
             Find<Button>(desk, "StartDesktopBtn").PerformClick();
-            Assert.False(menu.Visible || uiFile.Global.isstartrunik);
+            Assert.False(menu.Visible || uiFile.Global.isStartRunning);
 
             Assert.Same(menu, OpenMenu(desk));
             // The logo hides the menu; one click of the start button then opens it again.
             typeof(Control).GetMethod("OnClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
                 .Invoke(Find<PictureBox>(menu, "LogoImg"), new object[] { EventArgs.Empty });
-            Assert.False(menu.Visible || uiFile.Global.isstartrunik);
+            Assert.False(menu.Visible || uiFile.Global.isStartRunning);
             Assert.True(OpenMenu(desk).Visible);
         }
     }
@@ -149,7 +149,7 @@ namespace MT_Tools_DeskUI.Tests
             desk.Show();
             var menu = OpenMenu(desk);
             ClickItem(menu, "StartMenuLockBtn");
-            Assert.False(menu.Visible || uiFile.Global.isstartrunik);
+            Assert.False(menu.Visible || uiFile.Global.isStartRunning);
             return Application.OpenForms.OfType<lockScreen>().Single();
         }
 
