@@ -22,7 +22,7 @@ namespace MT_Tools_DeskUI
         public startmenu()
         {
             InitializeComponent();
-            Shown += OnLoad;
+            Shown += startmenu_Shown;
             LoadStart();
             LoadPassword();
             UsrStartLabel.Text = Environment.UserName;
@@ -45,7 +45,7 @@ namespace MT_Tools_DeskUI
         /// the bottom-left of the primary working area. For example, a working height of 1040 and a
         /// form height of 471 put the top edge at 569.
         /// </summary>
-        private void OnLoad(object sender, EventArgs e)
+        private void startmenu_Shown(object sender, EventArgs e)
         {
             int workingHeight = Screen.PrimaryScreen.WorkingArea.Height;
             Location = new Point(0, workingHeight - Height);
@@ -150,8 +150,8 @@ namespace MT_Tools_DeskUI
         {
             // The password read by LoadPassword is passed in. It is null when the settings file or
             // the "passw" line is absent.
-            lockScreen st = new lockScreen(Global.password);
-            st.Show();
+            lockScreen screen = new lockScreen(Global.password);
+            screen.Show();
             uiFile.Global.isStartRunning = false;
             Hide();
         }
@@ -169,12 +169,12 @@ namespace MT_Tools_DeskUI
                 var info = new
                 {
                     Name = pair[0],
-                    Path = pair[1]
+                    Value = pair[1]
                 };
 
                 if (info.Name == "passw")
                 {
-                    Global.password = info.Path;
+                    Global.password = info.Value;
                 }
             }
         }
@@ -191,20 +191,20 @@ namespace MT_Tools_DeskUI
 
         private void RefreshStartBtn_Click(object sender, EventArgs e)
         {
-            startmenu st = Application.OpenForms.OfType<startmenu>().FirstOrDefault();
+            startmenu menu = Application.OpenForms.OfType<startmenu>().FirstOrDefault();
             // The old buttons are disposed with their images and cleared before reloading, so the
             // entries are not added twice and no handles or image files stay held.
-            foreach (Control old in st.StartIcons.Controls.Cast<Control>().ToList()) { old.Dispose(); old.BackgroundImage?.Dispose(); }
-            st.StartIcons.Controls.Clear();
-            st.LoadStart();
+            foreach (Control old in menu.StartIcons.Controls.Cast<Control>().ToList()) { old.Dispose(); old.BackgroundImage?.Dispose(); }
+            menu.StartIcons.Controls.Clear();
+            menu.LoadStart();
         }
 
         private void RefreshDesktopStartBtn_Click(object sender, EventArgs e)
         {
-            uiFile st = Application.OpenForms.OfType<uiFile>().FirstOrDefault();
-            foreach (Control old in st.DesktopIcons.Controls.Cast<Control>().ToList()) { old.Dispose(); old.BackgroundImage?.Dispose(); }
-            st.DesktopIcons.Controls.Clear();
-            st.LoadDesktop();
+            uiFile desktop = Application.OpenForms.OfType<uiFile>().FirstOrDefault();
+            foreach (Control old in desktop.DesktopIcons.Controls.Cast<Control>().ToList()) { old.Dispose(); old.BackgroundImage?.Dispose(); }
+            desktop.DesktopIcons.Controls.Clear();
+            desktop.LoadDesktop();
         }
 
         private void WikiStartBtn_Click(object sender, EventArgs e)
@@ -231,8 +231,8 @@ namespace MT_Tools_DeskUI
 
         private void SleepStartBtn_Click(object sender, EventArgs e)
         {
-            lockScreen st = new lockScreen(Global.password);
-            st.Show();
+            lockScreen screen = new lockScreen(Global.password);
+            screen.Show();
             uiFile.Global.isStartRunning = false;
             Hide();
 
