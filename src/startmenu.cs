@@ -63,9 +63,9 @@ namespace MT_Tools_DeskUI
         {
             // A missing file leaves the menu empty without any error. Relative paths resolve
             // against the current directory.
-            if (!File.Exists(@startPath)) { return; }
+            if (!File.Exists(startPath)) { return; }
 
-            foreach (string line in File.ReadAllLines(@startPath))
+            foreach (string line in File.ReadAllLines(startPath))
             {
                 // Each line reads Name@Path or Name@Path&Image. Lines without an '@' are skipped,
                 // and anything after a second '@' is ignored.
@@ -158,9 +158,9 @@ namespace MT_Tools_DeskUI
 
         void LoadPassword()
         {
-            if (!File.Exists(@settingsPath)) { return; }
+            if (!File.Exists(settingsPath)) { return; }
 
-            foreach (string line in File.ReadAllLines(@settingsPath))
+            foreach (string line in File.ReadAllLines(settingsPath))
             {
                 // Only the text between the first and second ':' is kept as the value. If several
                 // "passw" lines exist, the last one wins.
@@ -238,8 +238,7 @@ namespace MT_Tools_DeskUI
 
             // The lock screen is shown before suspending, so the session is already locked on
             // wake. If the call returns false, the system did not suspend.
-            bool returnvalue = Application.SetSuspendState(PowerState.Suspend, false, false);
-            if (!returnvalue)
+            if (!Application.SetSuspendState(PowerState.Suspend, false, false))
             {
                 MessageBox.Show("Couldn't put the system to sleep.", "DeskUI", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }

@@ -24,9 +24,9 @@ namespace MT_Tools_DeskUI
         {
             // Same format and rules as the start menu: Name@Path or Name@Path&Image, lines
             // without an '@' are skipped, and a missing file leaves the desktop empty.
-            if (!File.Exists(@desktopPath)) { return; }
+            if (!File.Exists(desktopPath)) { return; }
 
-            foreach (string line in File.ReadAllLines(@desktopPath))
+            foreach (string line in File.ReadAllLines(desktopPath))
             {
                 string[] pair = line.Split('@');
                 if (pair.Length < 2) { continue; }
